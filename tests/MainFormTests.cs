@@ -27,27 +27,27 @@ namespace wkMagicImprinter.Tests
 						{
 							timer.Stop();
 							change(dialog);
-							((Button)dialog.Controls.Find(answer, true)[0]).PerformClick();
+							DialogTests.Find<Button>(dialog, answer).PerformClick();
 							return;
 						}
 					}
 				};
 				timer.Start();
-				((Button)main.Controls.Find(opener, true)[0]).PerformClick();
+				DialogTests.Find<Button>(main, opener).PerformClick();
 			}
 		}
 
 		private static void SetCollisions(ColsList cols)
 		{
-			CheckedListBox list = (CheckedListBox)cols.Controls.Find("checkedListBox1", true)[0];
+			CheckedListBox list = DialogTests.Find<CheckedListBox>(cols, "checkedListBox1");
 			list.SetItemChecked(5, true);
 			list.SelectedIndex = 5;
 		}
 
 		private static void SetBarcode(BarcodeConfig barcode)
 		{
-			((Button)barcode.Controls.Find("button5", true)[0]).PerformClick();
-			((CheckBox)barcode.Controls.Find("checkBox1", true)[0]).Checked = true;
+			DialogTests.Find<Button>(barcode, "button5").PerformClick();
+			DialogTests.Find<CheckBox>(barcode, "checkBox1").Checked = true;
 		}
 
 		[Fact]
