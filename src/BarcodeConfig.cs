@@ -404,8 +404,8 @@ namespace wkMagicImprinter
 			// Setting Value raises ValueChanged, so loading also copies Column and Row into
 			// ColumnTmp and RowTmp. A stored value outside 0–1700 or 0–695 makes the setter throw
 			// ArgumentOutOfRangeException.
-			numericUpDown1.Value = (decimal)Module1.Column;
-			numericUpDown2.Value = (decimal)Module1.Row;
+			numericUpDown1.Value = Module1.Column;
+			numericUpDown2.Value = Module1.Row;
 			// CheckedChanged fires only when the state actually changes, so BarcodeSolidTmp is not
 			// written here if the box is already unchecked. Any value other than 0 or 255 leaves
 			// the box as it is.
